@@ -37,8 +37,7 @@ class Program
     static void Main(string[] args)
     {
         Console.WriteLine("Równanie Kwadratowe (zespolone) 1.0");
-        // With 1, 0, 1 the discriminant is -4, giving roots (0,-1) and (0,1).
-        double a = 1, b = 0, c = 1;
+        double a = pobierzWspółczynnik('a'), b = pobierzWspółczynnik('b'), c = pobierzWspółczynnik('c');
 
         RównanieKwadratoweZespolone równanieKwadratowe = new RównanieKwadratoweZespolone(a, b, c);
         Complex z1 = równanieKwadratowe.Z1;
