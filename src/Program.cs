@@ -7,7 +7,7 @@ class Program
 {
     /// <summary>
     /// Repeats until double.TryParse succeeds; parsing follows the current culture, so the decimal
-    /// separator depends on locale.
+    /// separator depends on locale. Throws EndOfStreamException when the input ends.
     /// </summary>
     static double pobierzWspółczynnik(char nazwaWspółczynnika)
     {
@@ -16,7 +16,7 @@ class Program
         do
         {
             Console.WriteLine($"Podaj współczynnik {nazwaWspółczynnika}: ");
-            string? ewentualnyNapis = Console.ReadLine();
+            string? ewentualnyNapis = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
             konwersjaPowiodła = double.TryParse(ewentualnyNapis, out doZwrócenia);
             if (!konwersjaPowiodła)
             {
