@@ -17,7 +17,8 @@ public class ProgramTests
         Console.SetIn(new StringReader("x\n1\n2\n5\n"));
         Console.SetOut(wyjście);
 
-        typeof(RównanieKwadratoweZespolone).Assembly.EntryPoint!.Invoke(null, new object[] { Array.Empty<string>() });
+        var program = typeof(RównanieKwadratoweZespolone).Assembly.EntryPoint!;
+        program.Invoke(null, new object[] { Array.Empty<string>() });
 
         string tekst = wyjście.ToString();
         Assert.Equal(2, tekst.Split("Nie udało się odczytać współczynnika. Spróbuj ponownie.").Length);
@@ -25,7 +26,7 @@ public class ProgramTests
 
         // Koniec wejścia przed c: wyjątek zamiast pytania bez końca.
         Console.SetIn(new StringReader("1\n2\n"));
-        var błąd = Assert.Throws<AggregateException>(() => Task.Run(() => typeof(RównanieKwadratoweZespolone).Assembly.EntryPoint!.Invoke(null, new object[] { Array.Empty<string>() })).Wait(5000));
+        var błąd = Assert.Throws<AggregateException>(() => Task.Run(() => program.Invoke(null, new object[] { Array.Empty<string>() })).Wait(5000));
         Assert.IsType<EndOfStreamException>(błąd.InnerException!.InnerException);
     }
 }
