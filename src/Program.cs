@@ -16,7 +16,7 @@ class Program
         do
         {
             Console.WriteLine($"Podaj współczynnik {nazwaWspółczynnika}: ");
-            string? ewentualnyNapis = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
+            string ewentualnyNapis = Console.ReadLine() ?? throw new System.IO.EndOfStreamException();
             konwersjaPowiodła = double.TryParse(ewentualnyNapis, out doZwrócenia);
             if (!konwersjaPowiodła)
             {
@@ -30,7 +30,7 @@ class Program
     /// <summary>
     /// Prints the real and imaginary parts in the current culture's number format.
     /// </summary>
-    static string drukujZespoloną(System.Numerics.Complex c)
+    static string drukujZespoloną(Complex c)
     {
         return $"({c.Real},{c.Imaginary})";
     }
@@ -42,7 +42,7 @@ class Program
         RównanieKwadratoweZespolone równanieKwadratowe = new RównanieKwadratoweZespolone(a, b, c);
         Complex z1 = równanieKwadratowe.Z1;
         Complex z2 = równanieKwadratowe.Z2;
-        Console.WriteLine("Rozwiązania równania to " + $"Z1={drukujZespoloną(z1)}{(" i ")}Z2={drukujZespoloną(z2)}");
+        Console.WriteLine($"Rozwiązania równania to Z1={drukujZespoloną(z1)} i Z2={drukujZespoloną(z2)}");
         Console.WriteLine("OK.");
 
     }
